@@ -27,7 +27,7 @@ public class GrowScale : MonoBehaviour
 		float originalTime = time;
 		while (time > ScaleTime)
 		{
-			time += Time.deltaTime;
+			time -= Time.deltaTime;
 			Debug.Log(time);
 			// Lerp clamps the fraction to 0–1, so the result never leaves the range between the
 			// two scales.
