@@ -15,7 +15,7 @@ public class GrowScale : MonoBehaviour
 
 	public virtual void Update()
 	{
-		StartCoroutine_Auto(LerpScale(speed));
+		StartCoroutine(LerpScale(speed));
 	}
 
 	public virtual IEnumerator LerpScale(float time)

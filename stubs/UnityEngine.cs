@@ -68,6 +68,6 @@ public class Renderer : Component
 public class MonoBehaviour : Component
 {
 	static List<IEnumerator> coroutines = new();
-	public void StartCoroutine_Auto(IEnumerator routine) => coroutines.Add(routine);
+	public void StartCoroutine(IEnumerator routine) => coroutines.Add(routine);
 	public static void ResumeCoroutines() => coroutines.RemoveAll(c => !c.MoveNext());
 }
